@@ -221,7 +221,7 @@ namespace SFC3KCSharpSample
             set
             {
                 if (value < 0) value = 0;
-                if (value > 23) value = 0;
+                if (value > 23) value = 23;
                 this.autoDoor.EHour = value;
             }
         }
