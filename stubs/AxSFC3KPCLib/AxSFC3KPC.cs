@@ -29,7 +29,7 @@ namespace AxSFC3KPCLib
             eventMulticaster = new AxSFC3KPCEventMulticaster(this);
         }
 
-        internal void RaiseOnOnDiscoverDevice(_DSFC3KPCEvents_OnDiscoverDeviceEvent e)
+        internal void RaiseOnDiscoverDevice(_DSFC3KPCEvents_OnDiscoverDeviceEvent e)
         {
             _DSFC3KPCEvents_OnDiscoverDeviceEventHandler handler = OnDiscoverDevice;
             if (handler != null)
@@ -158,7 +158,7 @@ namespace AxSFC3KPCLib
     public delegate void _DSFC3KPCEvents_OnDiscoverDeviceEventHandler(object sender, _DSFC3KPCEvents_OnDiscoverDeviceEvent e);
 
     // The sink through which the terminals' events reach the wrapper, on 001's event contract.
-    public class AxSFC3KPCEventMulticaster : SFC3KPCLib._DSFC3KPCEvents
+    internal class AxSFC3KPCEventMulticaster : SFC3KPCLib._DSFC3KPCEvents
     {
         private readonly AxSFC3KPC parent;
 
@@ -178,7 +178,7 @@ namespace AxSFC3KPCLib
 
         public void OnDiscoverDevice(int dwID, int dwIP, int dwPort, int dwPassWord, int dwPcbType, int dwPcbRev, int dwReserved)
         {
-            parent.RaiseOnOnDiscoverDevice(new _DSFC3KPCEvents_OnDiscoverDeviceEvent(dwID, dwIP, dwPort, dwPassWord, dwPcbType, dwPcbRev, dwReserved));
+            parent.RaiseOnDiscoverDevice(new _DSFC3KPCEvents_OnDiscoverDeviceEvent(dwID, dwIP, dwPort, dwPassWord, dwPcbType, dwPcbRev, dwReserved));
         }
     }
 }
