@@ -30,9 +30,13 @@ namespace SFC3KCSharpSample.Tests
         }
 
         [Fact]
-        public void FullStoreZeroTimeOutAndNoTerminalEachGiveTheirMessage()
+        public void FullStoreZeroTimeOutNoTerminalAndNonNumericTextEachGiveTheirMessage()
         {
             Form form = OpenRemoteEnroll("127.0.0.2");
+            Assert.Equal("Enroll Number and Time Out must be numbers.", Enroll(form, ""));
+            form.Controls["txtEnrollNum"].Text = "x";
+            Assert.Equal("Enroll Number and Time Out must be numbers.", Enroll(form, "5"));
+            form.Controls["txtEnrollNum"].Text = "1";
             Assert.Equal("Remote enrollment succeeded.", Enroll(form, "5"));
             Assert.Equal("Fingerprint enrollment overflow", Enroll(form, "5"));
 

@@ -31,7 +31,14 @@ namespace SFC3KCSharpSample
                 return;
             }
 
-            nUserId = Convert.ToInt32(txtEnrollNum.Text);
+            // Empty or non-numeric text is reported, and the device enabled again, without
+            // sending the request.
+            if (!Int32.TryParse(txtEnrollNum.Text, out nUserId) || !Int32.TryParse(txtTimeOut.Text, out nTimeOut))
+            {
+                lblMessage.Text = "Enroll Number and Time Out must be numbers.";
+                Program.EnableDevice(true);
+                return;
+            }
 
             nFingerId = cmbEnrollType.SelectedIndex;
             // Index 2 is the "Card" entry, which is sent with finger slot 0; indexes 0 and 1 are
@@ -44,8 +51,6 @@ namespace SFC3KCSharpSample
             }
             else // finger enroll
                 nEnrollType = 0;
-
-            nTimeOut = Convert.ToInt32(txtTimeOut.Text);
 
             nPrivilege = (chkManager.Checked) ? 1 : 0;
 
