@@ -28,7 +28,7 @@ namespace SFC3KCSharpSample
             lstDevices.Items.Clear();
         }
 
-        public delegate void RefreshGridControl(_DSFC3KPCEvents_OnDiscoverDeviceEvent e);
+        public delegate void RefreshDeviceListCallback(_DSFC3KPCEvents_OnDiscoverDeviceEvent e);
 
         private void RefreshDeviceList(_DSFC3KPCEvents_OnDiscoverDeviceEvent e)
         {
@@ -47,7 +47,7 @@ namespace SFC3KCSharpSample
 
         private void OnDiscoverDevice(object sender, _DSFC3KPCEvents_OnDiscoverDeviceEvent e)
         {
-            RefreshGridControl refreshmethod = new RefreshGridControl(RefreshDeviceList);
+            RefreshDeviceListCallback refreshmethod = new RefreshDeviceListCallback(RefreshDeviceList);
             object[] e1 = new object[] { e };
             // BeginInvoke posts the update to the UI thread and returns without waiting, so the
             // list is only touched on the thread that owns it.
