@@ -48,10 +48,9 @@ namespace SFC3KCSharpSample
         private void OnDiscoverDevice(object sender, _DSFC3KPCEvents_OnDiscoverDeviceEvent e)
         {
             RefreshDeviceListCallback refreshmethod = new RefreshDeviceListCallback(RefreshDeviceList);
-            object[] e1 = new object[] { e };
             // BeginInvoke posts the update to the UI thread and returns without waiting, so the
             // list is only touched on the thread that owns it.
-            this.BeginInvoke(refreshmethod, e1);
+            this.BeginInvoke(refreshmethod, new object[] { e });
         }
 
         private void btnStartDiscover_Click(object sender, EventArgs e)
